@@ -5,6 +5,9 @@ using UnityEngine;
 /// </summary>
 public partial class SimpleTextureDrawing : MonoBehaviour
 {
+    public Texture[] aTextures;
+    public Material aMaterial;
+
     /// <summary>
     /// Runs on every GUI event, possibly several times per frame; each 300-pixel image is pinned to
     /// the right edge.
